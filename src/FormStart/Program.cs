@@ -18,17 +18,17 @@ namespace FormStart
                 // Blocks until the installer exits, so the second check sees its registry changes.
                 pro.WaitForExit();
                 // If the check still fails, nothing is started and the launcher exits silently.
-                if (GetDotNetVersion("4.5.2")) Process.Start("\"" + FilePath + "\"");
+                if (GetDotNetVersion("4.5.2")) Process.Start(FilePath);
             }
             else
             {
-                Process.Start("\"" + FilePath + "\"");
+                Process.Start(FilePath);
             }
         }
         private static bool GetDotNetVersion(string version)
         {
             string r = "0";
-            using (RegistryKey rframwork = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, "").OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\"))
+            using (RegistryKey rframwork = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\"))
             {
                 foreach (string rkName in rframwork.GetSubKeyNames())
                 {
@@ -45,6 +45,7 @@ namespace FormStart
                             RegistryKey rkSub = rk.OpenSubKey(rkSubName);
                             version2 = (string)rkSub.GetValue("Version", "");
                             if (string.Compare(version2, r) > 0) r = version2;
+                            rkSub.Close();
                         }
                     }
                 }
