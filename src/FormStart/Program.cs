@@ -34,18 +34,20 @@ namespace FormStart
                 {
                     if (rkName.StartsWith("v"))
                     {
-                        RegistryKey rk = rframwork.OpenSubKey(rkName);
-                        string version2 = (string)rk.GetValue("Version", "");
-                        if (string.Compare(version2, r) > 0) r = version2;
-                        // A key with its own Version is taken as complete; only keys without one
-                        // (such as v4) are searched in their subkeys, like Client and Full.
-                        if (version2 != "") continue;
-                        foreach (string rkSubName in rk.GetSubKeyNames())
+                        using (RegistryKey rk = rframwork.OpenSubKey(rkName))
                         {
-                            RegistryKey rkSub = rk.OpenSubKey(rkSubName);
-                            version2 = (string)rkSub.GetValue("Version", "");
+                            string version2 = (string)rk.GetValue("Version", "");
                             if (string.Compare(version2, r) > 0) r = version2;
-                            rkSub.Close();
+                            // A key with its own Version is taken as complete; only keys without one
+                            // (such as v4) are searched in their subkeys, like Client and Full.
+                            if (version2 != "") continue;
+                            foreach (string rkSubName in rk.GetSubKeyNames())
+                            {
+                                RegistryKey rkSub = rk.OpenSubKey(rkSubName);
+                                version2 = (string)rkSub.GetValue("Version", "");
+                                if (string.Compare(version2, r) > 0) r = version2;
+                                rkSub.Close();
+                            }
                         }
                     }
                 }
