@@ -9,7 +9,6 @@ namespace FormStart
         [STAThread]
         static void Main()
         {
-            String Porduct = Application.ProductName;
             String FilePath = Application.StartupPath + "\\bin\\易语言宝盒.exe";
 
             if (!GetDotNetVersion("4.5.2"))
