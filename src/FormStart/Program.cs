@@ -51,7 +51,7 @@ namespace FormStart
                     }
                 }
             }
-            // Versions are compared as plain strings, ordinal per culture rules, not numerically,
+            // Versions are compared as plain strings, by the current culture's rules, not numerically,
             // so "4.10" sorts below "4.5". The result is true only when the highest value found
             // sorts strictly above the argument, so an exact "4.5.2" fails.
             return string.Compare(r, version) > 0;
