@@ -50,8 +50,7 @@ namespace RenronoBaohe.Properties
         public static global::System.Globalization.CultureInfo Culture {
             [MethodImplAttribute(MethodImplOptions.NoInlining)]
             get {
-                global::System.Globalization.CultureInfo s = global::RenronoBaohe.Properties.Resources.resourceCulture;
-				return s;
+                return global::RenronoBaohe.Properties.Resources.resourceCulture;
             }
             [MethodImplAttribute(MethodImplOptions.NoInlining)]
             set {
