@@ -26,36 +26,27 @@ namespace DownloadReport
 			{
 				return "";
 			}
-			List<My_down>.Enumerator enumerator = downloads.GetEnumerator();
-			try
+			foreach (My_down current in downloads)
 			{
-				while (enumerator.MoveNext())
+				string html = (string)GetDownHtmlTemplate();
+				string ext = (string)GetExtensionValue(current.Ext);
+				// State and progress are the same fixed text for every entry; only id, title,
+				// size, time and type vary.
+				string state = NativeMemoryPatcher.t77skre9U(7342);
+				string progress = NativeMemoryPatcher.t77skre9U(7350);
+				object replaced = ReplaceText(html, NativeMemoryPatcher.t77skre9U(7360), current.id.ToString());
+				// Each Replace swaps every occurrence of its placeholder, so a template may
+				// use the same placeholder several times; the id is substituted into two
+				// placeholders.
+				html = (string)ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(replaced, NativeMemoryPatcher.t77skre9U(7372), current.id.ToString()), NativeMemoryPatcher.t77skre9U(7386), current.title), NativeMemoryPatcher.t77skre9U(7404), state), NativeMemoryPatcher.t77skre9U(7422), progress), NativeMemoryPatcher.t77skre9U(7440), current.size), NativeMemoryPatcher.t77skre9U(7456), current.time_create), NativeMemoryPatcher.t77skre9U(7486), ext);
+				AppendText(builder, html);
+				// The flag is read per entry, but nothing in the loop changes it, so it acts
+				// for the whole list.
+				bool requeue = TsrNtJOrdq8UWseXRc.xI4BiPCfX;
+				if (requeue)
 				{
-					My_down current = enumerator.Current;
-					string html = (string)GetDownHtmlTemplate();
-					string ext = (string)GetExtensionValue(current.Ext);
-					// State and progress are the same fixed text for every entry; only id, title,
-					// size, time and type vary.
-					string state = NativeMemoryPatcher.t77skre9U(7342);
-					string progress = NativeMemoryPatcher.t77skre9U(7350);
-					object replaced = ReplaceText(html, NativeMemoryPatcher.t77skre9U(7360), current.id.ToString());
-					// Each Replace swaps every occurrence of its placeholder, so a template may
-					// use the same placeholder several times; the id is substituted into two
-					// placeholders.
-					html = (string)ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(replaced, NativeMemoryPatcher.t77skre9U(7372), current.id.ToString()), NativeMemoryPatcher.t77skre9U(7386), current.title), NativeMemoryPatcher.t77skre9U(7404), state), NativeMemoryPatcher.t77skre9U(7422), progress), NativeMemoryPatcher.t77skre9U(7440), current.size), NativeMemoryPatcher.t77skre9U(7456), current.time_create), NativeMemoryPatcher.t77skre9U(7486), ext);
-					AppendText(builder, html);
-					// The flag is read per entry, but nothing in the loop changes it, so it acts
-					// for the whole list.
-					bool requeue = TsrNtJOrdq8UWseXRc.xI4BiPCfX;
-					if (requeue)
-					{
-						FrmMain.que_down.Enqueue(current);
-					}
+					FrmMain.que_down.Enqueue(current);
 				}
-			}
-			finally
-			{
-				enumerator.Dispose();
 			}
 			// The requeue flag is cleared only after the whole list is walked, so every entry in
 			// this call is requeued or none is; an exception while filling a template skips the
@@ -74,23 +65,14 @@ namespace DownloadReport
 			{
 				return "";
 			}
-			List<My_down>.Enumerator enumerator = downloads.GetEnumerator();
-			try
+			foreach (My_down current in downloads)
 			{
-				while (enumerator.MoveNext())
-				{
-					My_down current = enumerator.Current;
-					string html = (string)GetOkDownHtmlTemplate();
-					string ext = (string)GetExtensionValue(current.Ext);
-					// Finished entries use my_time rather than time_create and have no state or
-					// progress placeholders.
-					html = (string)ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(html, NativeMemoryPatcher.t77skre9U(7574), current.id.ToString()), NativeMemoryPatcher.t77skre9U(7586), current.id.ToString()), NativeMemoryPatcher.t77skre9U(7600), current.title), NativeMemoryPatcher.t77skre9U(7618), current.my_time), NativeMemoryPatcher.t77skre9U(7640), current.size), NativeMemoryPatcher.t77skre9U(7656), ext);
-					AppendText(builder, html);
-				}
-			}
-			finally
-			{
-				enumerator.Dispose();
+				string html = (string)GetOkDownHtmlTemplate();
+				string ext = (string)GetExtensionValue(current.Ext);
+				// Finished entries use my_time rather than time_create and have no state or
+				// progress placeholders.
+				html = (string)ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(html, NativeMemoryPatcher.t77skre9U(7574), current.id.ToString()), NativeMemoryPatcher.t77skre9U(7586), current.id.ToString()), NativeMemoryPatcher.t77skre9U(7600), current.title), NativeMemoryPatcher.t77skre9U(7618), current.my_time), NativeMemoryPatcher.t77skre9U(7640), current.size), NativeMemoryPatcher.t77skre9U(7656), ext);
+				AppendText(builder, html);
 			}
 			return builder.ToString();
 		}
