@@ -18,8 +18,8 @@ namespace DownloadReport
 		public static string BuildDownloadPage()
 		{
 			StringBuilder builder = new StringBuilder();
-			string path = NativeMemoryPatcher.t77skre9U(7312);
-			List<My_down> downloads = NGt8XEvhbeIB9ang9s.ngyfiK1s9<My_down>(path);
+			string path = NativeMemoryPatcher.GetString(7312);
+			List<My_down> downloads = NGt8XEvhbeIB9ang9s.ReadList<My_down>(path);
 			// A null list gives an empty page; an empty list gives the same result through the
 			// loop.
 			if (downloads == null)
@@ -32,17 +32,17 @@ namespace DownloadReport
 				string ext = (string)GetExtensionValue(current.Ext);
 				// State and progress are the same fixed text for every entry; only id, title,
 				// size, time and type vary.
-				string state = NativeMemoryPatcher.t77skre9U(7342);
-				string progress = NativeMemoryPatcher.t77skre9U(7350);
-				object replaced = ReplaceText(html, NativeMemoryPatcher.t77skre9U(7360), current.id.ToString());
+				string state = NativeMemoryPatcher.GetString(7342);
+				string progress = NativeMemoryPatcher.GetString(7350);
+				object replaced = ReplaceText(html, NativeMemoryPatcher.GetString(7360), current.id.ToString());
 				// Each Replace swaps every occurrence of its placeholder, so a template may
 				// use the same placeholder several times; the id is substituted into two
 				// placeholders.
-				html = (string)ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(replaced, NativeMemoryPatcher.t77skre9U(7372), current.id.ToString()), NativeMemoryPatcher.t77skre9U(7386), current.title), NativeMemoryPatcher.t77skre9U(7404), state), NativeMemoryPatcher.t77skre9U(7422), progress), NativeMemoryPatcher.t77skre9U(7440), current.size), NativeMemoryPatcher.t77skre9U(7456), current.time_create), NativeMemoryPatcher.t77skre9U(7486), ext);
+				html = (string)ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(replaced, NativeMemoryPatcher.GetString(7372), current.id.ToString()), NativeMemoryPatcher.GetString(7386), current.title), NativeMemoryPatcher.GetString(7404), state), NativeMemoryPatcher.GetString(7422), progress), NativeMemoryPatcher.GetString(7440), current.size), NativeMemoryPatcher.GetString(7456), current.time_create), NativeMemoryPatcher.GetString(7486), ext);
 				AppendText(builder, html);
 				// The flag is read per entry, but nothing in the loop changes it, so it acts
 				// for the whole list.
-				bool requeue = TsrNtJOrdq8UWseXRc.xI4BiPCfX;
+				bool requeue = TsrNtJOrdq8UWseXRc.RequeueDownloads;
 				if (requeue)
 				{
 					FrmMain.que_down.Enqueue(current);
@@ -51,7 +51,7 @@ namespace DownloadReport
 			// The requeue flag is cleared only after the whole list is walked, so every entry in
 			// this call is requeued or none is; an exception while filling a template skips the
 			// reset.
-			TsrNtJOrdq8UWseXRc.xI4BiPCfX = false;
+			TsrNtJOrdq8UWseXRc.RequeueDownloads = false;
 			return builder.ToString();
 		}
 
@@ -59,8 +59,8 @@ namespace DownloadReport
 		public static string BuildOkDownloadPage()
 		{
 			StringBuilder builder = new StringBuilder();
-			string path = NativeMemoryPatcher.t77skre9U(7500);
-			List<My_down> downloads = NGt8XEvhbeIB9ang9s.ngyfiK1s9<My_down>(path);
+			string path = NativeMemoryPatcher.GetString(7500);
+			List<My_down> downloads = NGt8XEvhbeIB9ang9s.ReadList<My_down>(path);
 			if (downloads == null)
 			{
 				return "";
@@ -71,7 +71,7 @@ namespace DownloadReport
 				string ext = (string)GetExtensionValue(current.Ext);
 				// Finished entries use my_time rather than time_create and have no state or
 				// progress placeholders.
-				html = (string)ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(html, NativeMemoryPatcher.t77skre9U(7574), current.id.ToString()), NativeMemoryPatcher.t77skre9U(7586), current.id.ToString()), NativeMemoryPatcher.t77skre9U(7600), current.title), NativeMemoryPatcher.t77skre9U(7618), current.my_time), NativeMemoryPatcher.t77skre9U(7640), current.size), NativeMemoryPatcher.t77skre9U(7656), ext);
+				html = (string)ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(html, NativeMemoryPatcher.GetString(7574), current.id.ToString()), NativeMemoryPatcher.GetString(7586), current.id.ToString()), NativeMemoryPatcher.GetString(7600), current.title), NativeMemoryPatcher.GetString(7618), current.my_time), NativeMemoryPatcher.GetString(7640), current.size), NativeMemoryPatcher.GetString(7656), ext);
 				AppendText(builder, html);
 			}
 			return builder.ToString();
@@ -86,7 +86,7 @@ namespace DownloadReport
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetExtensionValue(object o)
 		{
-			return TsrNtJOrdq8UWseXRc.ij3ZZPndn(o);
+			return TsrNtJOrdq8UWseXRc.GetExtensionValue(o);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
