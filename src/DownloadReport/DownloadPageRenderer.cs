@@ -34,16 +34,14 @@ namespace DownloadReport
 				// size, time and type vary.
 				string state = NativeMemoryPatcher.GetString(7342);
 				string progress = NativeMemoryPatcher.GetString(7350);
-				object replaced = ReplaceText(html, NativeMemoryPatcher.GetString(7360), current.id.ToString());
 				// Each Replace swaps every occurrence of its placeholder, so a template may
 				// use the same placeholder several times; the id is substituted into two
 				// placeholders.
-				html = (string)ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(replaced, NativeMemoryPatcher.GetString(7372), current.id.ToString()), NativeMemoryPatcher.GetString(7386), current.title), NativeMemoryPatcher.GetString(7404), state), NativeMemoryPatcher.GetString(7422), progress), NativeMemoryPatcher.GetString(7440), current.size), NativeMemoryPatcher.GetString(7456), current.time_create), NativeMemoryPatcher.GetString(7486), ext);
+				html = (string)ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(ReplaceText(html, NativeMemoryPatcher.GetString(7360), current.id.ToString()), NativeMemoryPatcher.GetString(7372), current.id.ToString()), NativeMemoryPatcher.GetString(7386), current.title), NativeMemoryPatcher.GetString(7404), state), NativeMemoryPatcher.GetString(7422), progress), NativeMemoryPatcher.GetString(7440), current.size), NativeMemoryPatcher.GetString(7456), current.time_create), NativeMemoryPatcher.GetString(7486), ext);
 				AppendText(builder, html);
 				// The flag is read per entry, but nothing in the loop changes it, so it acts
 				// for the whole list.
-				bool requeue = TsrNtJOrdq8UWseXRc.RequeueDownloads;
-				if (requeue)
+				if (TsrNtJOrdq8UWseXRc.RequeueDownloads)
 				{
 					FrmMain.que_down.Enqueue(current);
 				}
